@@ -1,0 +1,21 @@
+using UnityEngine;
+
+[System.Serializable]
+public class TimedObjectDestructor : MonoBehaviour {
+
+    public float timeOut = 1.0f;
+    public bool detachChildren = false;
+
+    public virtual void Awake() {
+        // Scheduled in Awake, so changing timeOut after spawn has no effect.
+        Invoke("DestroyNow", timeOut);
+    }
+
+    public virtual void DestroyNow() {
+        if (detachChildren) {
+            transform.DetachChildren();
+        }
+        DestroyObject(gameObject);
+    }
+
+}
